@@ -14,12 +14,8 @@ public static class Program {
 			Throttle = new GameObject (),
 			SprayBtn = new GameObject (),
 			MCR = new UnityStandardAssets.CrossPlatformInput.MobileControlRig (),
-			Tutorials = new GameObject [6]
+			Tutorials = Array.ConvertAll (new GameObject [6], g => new GameObject { activeSelf = false })
 		};
-		for (int i = 0; i < 6; i++) {
-			tm.Tutorials [i] = new GameObject ();
-			tm.Tutorials [i].SetActive (false);
-		}
 		tm.SendMessage ("Start");
 		return tm;
 	}
@@ -32,7 +28,7 @@ public static class Program {
 		} else if (words [0] == "hide") {
 			tm.HideTut ();
 		} else if (words [0] == "target") {
-			lookattarget.tgt = new Transform { position = new Vector3 (float.Parse (words [1]), float.Parse (words [2]), float.Parse (words [3])) };
+			lookattarget.tgt = new Transform { position = new Vector3 (Array.ConvertAll (words [1..], float.Parse)) };
 		}
 		tm.SendMessage ("Update");
 		look.SendMessage ("FixedUpdate");

@@ -24,7 +24,7 @@ namespace UnityEngine {
 		public bool enabled = true;
 		public Transform transform = new Transform ();
 		public void SendMessage (string methodName) {
-			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);
+			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke (this, null);
 		}
 	}
 
